@@ -35,6 +35,7 @@ namespace FlightSimPlanner
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.editAirportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportStaticAirportListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.listviewStaticList = new System.Windows.Forms.ListView();
@@ -93,6 +94,7 @@ namespace FlightSimPlanner
             // 
             this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.editAirportsToolStripMenuItem,
+            this.exportStaticAirportListToolStripMenuItem,
             this.optionsToolStripMenuItem});
             this.toolsToolStripMenuItem.Image = global::FlightSimPlanner.Properties.Resources.Tools_32x;
             this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
@@ -106,6 +108,14 @@ namespace FlightSimPlanner
             this.editAirportsToolStripMenuItem.Size = new System.Drawing.Size(139, 22);
             this.editAirportsToolStripMenuItem.Text = "Edit Airports";
             this.editAirportsToolStripMenuItem.Click += new System.EventHandler(this.editAirportsToolStripMenuItem_Click);
+            // 
+            // exportStaticAirportListToolStripMenuItem
+            // 
+            this.exportStaticAirportListToolStripMenuItem.Image = global::FlightSimPlanner.Properties.Resources.Save_32x;
+            this.exportStaticAirportListToolStripMenuItem.Name = "exportStaticAirportListToolStripMenuItem";
+            this.exportStaticAirportListToolStripMenuItem.Size = new System.Drawing.Size(211, 22);
+            this.exportStaticAirportListToolStripMenuItem.Text = "Export Static Airport List";
+            this.exportStaticAirportListToolStripMenuItem.Click += new System.EventHandler(this.exportStaticAirportListToolStripMenuItem_Click);
             // 
             // optionsToolStripMenuItem
             // 
@@ -307,6 +317,7 @@ namespace FlightSimPlanner
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem editAirportsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exportStaticAirportListToolStripMenuItem;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.ListView listviewStaticList;
         private System.Windows.Forms.ColumnHeader listviewheaderICAO;
