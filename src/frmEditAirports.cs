@@ -446,6 +446,7 @@ namespace FlightSimPlanner
                     this.CurrentRecord.LONGITUDE = this.txtLongitude.Text;
                 }
                 this.lblStatus.Text = string.Format("Updated Airport: {0}", this.CurrentRecord.NAME);
+                this.hasRecordChanged = true;
             }
         }
 
