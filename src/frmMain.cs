@@ -132,7 +132,7 @@ namespace FlightSimPlanner
             foreach (Airport a in thelist)
             {
                 // Populate the States Combobox
-                if (!cmbStates.Items.Contains(a.STATE))
+                if (!cmbStates.Items.Contains(String.Compare(a.STATE, "none") == 0 ? "-All States" : a.STATE))
                 {
                     // Airports whose state is "none" are listed in the combobox as "-All States".
                     if (String.Compare(a.STATE, "none") == 0)
@@ -182,9 +182,9 @@ namespace FlightSimPlanner
             // Set the default value of the combobox
             if (cmbStates.Items.Count > 0)
             {
-                // Setting the index fires cmbStates_SelectedIndexChanged, which clears and
-                // rebuilds the airport list just built above.
-                cmbStates.SelectedIndex = 0;
+                // Start on "-All States". Selecting it fires cmbStates_SelectedIndexChanged, which
+                // clears and rebuilds the airport list just built above.
+                cmbStates.SelectedItem = "-All States";
             }
 
             // Set the Spiltter
@@ -243,10 +243,10 @@ namespace FlightSimPlanner
             // For each record in the list.
             foreach (Airport a in thelist)
             {
-                // Index 0 shows every airport, so the item at index 0 of the sorted combobox must
-                // be the all-states entry.
+                // "-All States" shows every airport. It is matched by its text, because the sorted
+                // combobox passes over the hyphen and need not put it at index 0.
                 if ((String.Compare(cmbStates.SelectedItem as string, a.STATE) == 0)
-                    || (cmbStates.SelectedIndex == 0))
+                    || (String.Compare(cmbStates.SelectedItem as string, "-All States") == 0))
                 {
                     // Populate the static list of airports.
 

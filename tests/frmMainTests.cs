@@ -52,6 +52,26 @@ namespace FlightSimPlanner.Tests
         }
 
         [Fact]
+        public void StateFilter_ListsTheChosenStateOrAllStates()
+        {
+            List<Airport> airports = new AirportsList().GetAirportList();
+            using (frmMain main = Reflect.Show(new frmMain()))
+            {
+                ComboBox states = Reflect.Get<ComboBox>(main, "cmbStates");
+                Assert.Equal("-All States", states.SelectedItem);
+                Assert.Equal(airports.Count, Origins(main).Count);
+                Assert.Equal(airports.Select(a => a.STATE).Distinct().Count(), states.Items.Count);
+
+                states.SelectedItem = "Alabama";
+                Assert.Equal(airports.Count(a => a.STATE == "Alabama"), Origins(main).Count);
+                Assert.All(Origins(main), a => Assert.Equal("Alabama", a.STATE));
+
+                states.SelectedItem = "-All States";
+                Assert.Equal(airports.Count, Origins(main).Count);
+            }
+        }
+
+        [Fact]
         public void Origin_FillsThePlansWithOneTicked()
         {
             Properties.Settings.Default.FlightPlanSortCol = (int)FlightPlanColumns.DestinationState;
