@@ -23,7 +23,7 @@ namespace FlightSimPlanner
             List<Airport> airportList = airportslist.GetAirportList();
             foreach (var item in airportList)
             {
-                ListViewItem lvItem = new ListViewItem(new[] { item.ICAO, item.FAA, item.IATA, item.NAME });
+                ListViewItem lvItem = new ListViewItem(new[] { item.ICAO, item.NAME });
                 ListViewGroup group = new ListViewGroup();
                 group.Name = item.STATE;
                 group.Header = item.STATE;

@@ -17,6 +17,8 @@ namespace FlightSimPlanner.Tests
             {
                 using (frmExportAirportList export = Reflect.Show(new frmExportAirportList()))
                 {
+                    ListView listviewStaticList = Reflect.Get<ListView>(export, "listviewStaticList");
+                    Assert.Equal(new AirportsList().GetAirportList().Select(a => a.NAME), listviewStaticList.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
                     ToolStripButton btnExportAirports = Reflect.Get<ToolStripButton>(export, "btnExportAirports");
                     Assert.False(btnExportAirports.Enabled);
                     // As tsBtnExportToDirectory_Click does once a folder is picked.
