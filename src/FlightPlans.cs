@@ -746,10 +746,10 @@ namespace FlightSimPlanner
                 }
             }
 
-            // FM is part of this set along with the other island codes, and these airports are
-            // added without the checks used for the same-state part.
+            // The other island codes. FM itself is not in the set, so the origin's own territory
+            // contributes only through the STATE match above.
             query = from s in airports
-                    where s.STATECODE == UnitedStates.HI || s.STATECODE == UnitedStates.AS || s.STATECODE == UnitedStates.MH || s.STATECODE == UnitedStates.FM || s.STATECODE == UnitedStates.PW
+                    where s.STATECODE == UnitedStates.HI || s.STATECODE == UnitedStates.AS || s.STATECODE == UnitedStates.MH || s.STATECODE == UnitedStates.GU || s.STATECODE == UnitedStates.PW
                     || s.STATECODE == UnitedStates.MP
                     select s;
 
@@ -1906,7 +1906,7 @@ namespace FlightSimPlanner
         }
 
         /// <summary>
-        /// Same-state airports plus a one-in-three draw from twenty-two eastern, southern and
+        /// Same-state airports plus a one-in-three draw from twenty-one eastern, southern and
         /// Midwest codes.
         /// </summary>
         public List<Airport> GetNewJerseyFlights(Airport origin)
@@ -1926,11 +1926,10 @@ namespace FlightSimPlanner
                 }
             }
 
-            // Candidate codes for NJ. NJ is among them, and these airports are added without the
-            // checks used for the same-state part.
+            // Candidate codes for NJ. NJ itself is not in the set.
             query = from s in airports
                     where s.STATECODE == UnitedStates.NH || s.STATECODE == UnitedStates.VT || s.STATECODE == UnitedStates.MA || s.STATECODE == UnitedStates.RI || s.STATECODE == UnitedStates.CT
-                    || s.STATECODE == UnitedStates.NY || s.STATECODE == UnitedStates.PA || s.STATECODE == UnitedStates.NJ || s.STATECODE == UnitedStates.DE || s.STATECODE == UnitedStates.MD
+                    || s.STATECODE == UnitedStates.NY || s.STATECODE == UnitedStates.PA || s.STATECODE == UnitedStates.DE || s.STATECODE == UnitedStates.MD
                     || s.STATECODE == UnitedStates.ME || s.STATECODE == UnitedStates.MI || s.STATECODE == UnitedStates.IL || s.STATECODE == UnitedStates.IN || s.STATECODE == UnitedStates.OH
                     || s.STATECODE == UnitedStates.WV || s.STATECODE == UnitedStates.VA || s.STATECODE == UnitedStates.NC || s.STATECODE == UnitedStates.SC || s.STATECODE == UnitedStates.KY
                     || s.STATECODE == UnitedStates.TN || s.STATECODE == UnitedStates.GA
@@ -2356,7 +2355,8 @@ namespace FlightSimPlanner
         }
 
         /// <summary>
-        /// Same-state airports plus a one-in-three draw over the island codes, ordered by NAME.
+        /// Same-state airports plus a one-in-three draw over the other island codes, ordered by
+        /// NAME.
         /// </summary>
         public List<Airport> GetPalauFlights(Airport origin)
         {
@@ -2375,10 +2375,9 @@ namespace FlightSimPlanner
                 }
             }
 
-            // Candidate codes for PW. PW is among them, and these airports are added without the
-            // checks used for the same-state part.
+            // Candidate codes for PW. PW itself is not in the set.
             query = from s in airports where s.STATECODE == UnitedStates.HI || s.STATECODE == UnitedStates.AS || s.STATECODE == UnitedStates.MH || s.STATECODE == UnitedStates.FM 
-                || s.STATECODE == UnitedStates.PW || s.STATECODE == UnitedStates.GU || s.STATECODE == UnitedStates.MP
+                || s.STATECODE == UnitedStates.GU || s.STATECODE == UnitedStates.MP
                 select s;
 
             int count = 1;

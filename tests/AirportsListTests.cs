@@ -42,6 +42,45 @@ namespace FlightSimPlanner.Tests
         }
 
         [Fact]
+        public void FlightPlans_NeverOfferTheOriginOrOneAirportTwice()
+        {
+            string catalogue = Path.Combine(Path.GetDirectoryName(typeof(AirportsList).Assembly.Location), "AirportList.xml");
+            string shipped = File.ReadAllText(catalogue);
+            XDocument doc = XDocument.Parse(shipped);
+            foreach (string[] added in new[] { new[] { "PTKK", "Micronesia", "FM" }, new[] { "PTPN", "Micronesia", "FM" }, new[] { "PGUM", "Guam", "GU" },
+                                               new[] { "PTRO", "Palau", "PW" }, new[] { "PTRX", "Palau", "PW" },
+                                               new[] { "KEWR", "New Jersey", "NJ" }, new[] { "KTTN", "New Jersey", "NJ" } })
+            {
+                XElement airport = new XElement(doc.Root.Elements("Airport").First());
+                airport.Element("ICAO").Value = airport.Element("NAME").Value = added[0];
+                airport.Element("STATE").Value = added[1];
+                airport.Element("STATECODE").Value = added[2];
+                doc.Root.Add(airport);
+            }
+            try
+            {
+                doc.Save(catalogue);
+                List<Airport> airports = new AirportsList().GetAirportList();
+                FlightPlans flightPlans = new FlightPlans();
+                foreach (Airport origin in airports.Where(a => a.STATECODE == UnitedStates.FM || a.STATECODE == UnitedStates.PW || a.STATECODE == UnitedStates.NJ))
+                {
+                    // The neighbours are drawn at one in three, so thirty draws cannot all miss a fault.
+                    for (int i = 0; i < 30; i++)
+                    {
+                        List<string> plans = flightPlans.GetFlightPlans(origin).Select(a => a.ICAO).ToList();
+                        Assert.DoesNotContain(origin.ICAO, plans);
+                        Assert.Equal(plans.Distinct(), plans);
+                    }
+                }
+                Assert.Contains("PGUM", flightPlans.GetFlightPlans(airports.Single(a => a.ICAO == "PTKK")).Select(a => a.ICAO));
+            }
+            finally
+            {
+                File.WriteAllText(catalogue, shipped);
+            }
+        }
+
+        [Fact]
         public void FlightPlans_StateCodeWithoutCase_IsEmpty()
         {
             Airport heathrow = new AirportsList().GetAirportList().Single(a => a.ICAO == "EGLL");
