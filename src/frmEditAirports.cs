@@ -447,6 +447,7 @@ namespace FlightSimPlanner
                 }
                 this.lblStatus.Text = string.Format("Updated Airport: {0}", this.CurrentRecord.NAME);
                 this.hasRecordChanged = true;
+                this.isDirty = true;
             }
         }
 
@@ -536,8 +537,12 @@ namespace FlightSimPlanner
                     node.InnerText = item.ZIPCODE;
                     node = airportnode.SelectSingleNode("STATECODE");
                     // Writes the enum name, so a US state code that failed to parse is saved as
-                    // none, replacing the original text.
-                    node.InnerText = item.STATECODE.ToString();
+                    // none, replacing the original text. As in FillAirportList, only US airports
+                    // have a parsed state code; other countries keep the file's text.
+                    if (item.COUNTRYCODE == Countries.US)
+                    {
+                        node.InnerText = item.STATECODE.ToString();
+                    }
                     node = airportnode.SelectSingleNode("COUNTRY");
                     node.InnerText = item.COUNTRY;
                     node = airportnode.SelectSingleNode("COUNTRYCODE");
@@ -548,14 +553,15 @@ namespace FlightSimPlanner
             {
                 this.airportDoc.Save(this.DocumentPath);
                 this.lblStatus.Text = "Airport Changes Saved";
-                this.CurrentRecord = null;
+                // The record that is still shown stays current, so later edits reach it. Only a
+                // save that succeeds clears the flags; after a failure, closing still prompts.
+                this.isDirty = false;
+                this.hasRecordChanged = false;
             }
             catch
             {
                 this.lblStatus.Text = "Error Saving Airport Changes!";
             }
-            this.isDirty = false;
-            this.hasRecordChanged = false;
         }
 
 

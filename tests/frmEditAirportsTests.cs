@@ -44,14 +44,18 @@ namespace FlightSimPlanner.Tests
         }
 
         [Fact]
-        public void Save_WritesTheChangedCityOnly()
+        public void Save_ThenEditAgain_WritesTheLastCityOnly()
         {
             XDocument expected = XDocument.Parse(shipped);
+            expected.Root.Elements("Airport").Single(e => (string)e.Element("ICAO") == "CYYZ").Element("STATECODE").Value = "Ontario";
+            expected.Save(catalogue);
             expected.Root.Elements("Airport").Single(e => (string)e.Element("ICAO") == "KMOB").Element("CITY").Value = "Mobile Downtown";
 
             using (frmEditAirports editor = Reflect.Show(new frmEditAirports()))
             {
                 Select(editor, "KMOB");
+                Reflect.Get<TextBox>(editor, "txtCity").Text = "Mobile One";
+                Reflect.Get<ToolStripMenuItem>(editor, "saveToolStripMenuItem").PerformClick();
                 Reflect.Get<TextBox>(editor, "txtCity").Text = "Mobile Downtown";
                 Reflect.Get<ToolStripMenuItem>(editor, "saveToolStripMenuItem").PerformClick();
             }
@@ -60,12 +64,13 @@ namespace FlightSimPlanner.Tests
         }
 
         [Fact]
-        public void Edit_ThenAnotherAirport_MarksTheCatalogueAltered()
+        public void Edit_MarksTheCatalogueAltered()
         {
             using (frmEditAirports editor = Reflect.Show(new frmEditAirports()))
             {
                 Select(editor, "KBHM");
                 Reflect.Get<TextBox>(editor, "txtCity").Text = "Birmingham North";
+                Assert.True(Reflect.Get<bool>(editor, "isDirty"));
                 Select(editor, "KHSV");
 
                 Assert.True(Reflect.Get<bool>(editor, "isDirty"));
