@@ -173,6 +173,7 @@ namespace FlightSimPlanner
                 this.txtExportToLocation.Text = fBDialog.SelectedPath;
                 this.btnExportAirports.Enabled = true;
             }
+            fBDialog.Dispose();
         }
 #endregion
     }

@@ -195,9 +195,10 @@ namespace FlightSimPlanner
         /// </summary>
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Save the size and position of the form when closing
-            Properties.Settings.Default.frmMainLocation = this.Location;
-            Properties.Settings.Default.frmMainSize = this.Size;
+            // Save the size and position of the form when closing, its normal ones if it is
+            // minimized or maximized.
+            Properties.Settings.Default.frmMainLocation = this.WindowState == FormWindowState.Normal ? this.Location : this.RestoreBounds.Location;
+            Properties.Settings.Default.frmMainSize = this.WindowState == FormWindowState.Normal ? this.Size : this.RestoreBounds.Size;
             Properties.Settings.Default.Save();
         }
         private void frmMain_FormClosed(object sender, FormClosedEventArgs e)
