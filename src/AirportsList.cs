@@ -64,15 +64,15 @@ namespace FlightSimPlanner
                 airport.ZIPCODE = node.SelectSingleNode("ZIPCODE").InnerText;
                 // The state text is only converted after the country is known, because it is
                 // parsed only for US airports.
-                string x = node.SelectSingleNode("STATECODE").InnerText;
+                string stateCode = node.SelectSingleNode("STATECODE").InnerText;
                 airport.COUNTRY =node.SelectSingleNode("COUNTRY").InnerText;
-                string y = node.SelectSingleNode("COUNTRYCODE").InnerText;
+                string countryCode = node.SelectSingleNode("COUNTRYCODE").InnerText;
 
                 try
                 {
                     // Enum.Parse matches member names case-sensitively. "US" becomes Countries.US,
                     // while "us" or an unknown name throws and is caught below.
-                    airport.COUNTRYCODE = (Countries)Enum.Parse(typeof(Countries), y);
+                    airport.COUNTRYCODE = (Countries)Enum.Parse(typeof(Countries), countryCode);
                 }
                 catch
                 {
@@ -85,7 +85,7 @@ namespace FlightSimPlanner
                     switch (airport.COUNTRYCODE)
                     {
                         case Countries.US:
-                            airport.STATECODE = (UnitedStates)Enum.Parse(typeof(UnitedStates), x);
+                            airport.STATECODE = (UnitedStates)Enum.Parse(typeof(UnitedStates), stateCode);
                             break;
                         default:
                             break;
@@ -93,7 +93,7 @@ namespace FlightSimPlanner
                 }
                 catch
                 {
-                    switch (x)
+                    switch (stateCode)
                     {
                         case "AK":
                             airport.STATECODE = UnitedStates.AK;
