@@ -653,9 +653,9 @@ namespace FlightSimPlanner
                     }
                     break;
                 case 2:
-                    foreach (Canada island in Enum.GetValues(typeof(Canada)))
+                    foreach (Canada province in Enum.GetValues(typeof(Canada)))
                     {
-                        this.cmbStateFilter.Items.Add(island);
+                        this.cmbStateFilter.Items.Add(province);
                     }
                     break;
                 case 4:
@@ -695,9 +695,9 @@ namespace FlightSimPlanner
                     }
                     break;
                 case 2:
-                    foreach (Canada island in Enum.GetValues(typeof(Canada)))
+                    foreach (Canada province in Enum.GetValues(typeof(Canada)))
                     {
-                        this.cmbStateCode.Items.Add(island);
+                        this.cmbStateCode.Items.Add(province);
                     }
                     break;
                 case 4:
