@@ -23,7 +23,7 @@ namespace FlightSimPlanner
 
         public FlightPlans()
         {
-            int num = rnd.Next();
+            rnd.Next();
         }
 
 
@@ -957,9 +957,9 @@ namespace FlightSimPlanner
             // Every island airport is appended after the random mainland picks, with no draw,
             // grouped by STATECODE. OrderBy is stable, so airports sharing a code keep their
             // source order.
-            var ss = query.OrderBy(a => a.STATECODE);
+            var islands = query.OrderBy(a => a.STATECODE);
 
-            foreach (var a in ss)
+            foreach (var a in islands)
             {
                 hawaiiFlights.Add(a);
             }
